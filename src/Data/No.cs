@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using SharpDX;
+using SharpDX.WIC;
+
+namespace MiniShooting3.Game.Data
+{
+	sealed class DataWriter : IDataSerializer
+	{
+		/// <summary>
+		/// Each value is written as one line of binary digits padded to 64 characters.
+		/// </summary>
+		const int dataStrLength = 64;
+		StreamWriter writer;
+		public void Save(string path, IDataSerializeTarget value)
+		{
+			using (FileStream fs = new FileStream (path, FileMode.Create))
+			using (writer = new StreamWriter (fs))
+			{
+				value.Serialize (this);
+			}
+		}
+
+		public void SerializeEnum<TEnum>(ref TEnum value) where TEnum : struct
+		{
+			// For an enum this is its underlying value in the common int-backed case.
+			int No = value.GetHashCode ();
+			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+		}
+		public void Serialize(ref bool value)
+		{
+			// GetHashCode of a bool is 1 for true and 0 for false, giving a line of zeros ending
+			// in 0 or 1.
+			int No = value.GetHashCode ();
+			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+		}
+		public void Serialize(ref long value)
+		{
+			// A long's hash folds its high and low halves together, so only values that fit in 32
+			// bits round-trip.
+			int No = value.GetHashCode ();
+			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+		}
+		public void Serialize(ref int value)
+		{
+			int No = value.GetHashCode ();
+			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+		}
+	}
+	sealed class DataReader : IDataSerializer
+	{
+		const int dataStrLength = 64;
+		StreamReader reader;
+		public bool Load(string path, IDataSerializeTarget value)
+		{
+			if (File.Exists (path))
+			{
+				using (FileStream fs = new FileStream (path, FileMode.Open))
+				using (reader = new StreamReader (fs))
+				{
+					// Reading must follow the same call order as writing, one line per value.
+					value.Serialize (this);
+				}
+				return true;
+			}
+			return false;
+		}
+		public void SerializeEnum<TEnum>(ref TEnum value) where TEnum : struct
+		{
+			string str = reader.ReadLine ();
+			int No = Convert.ToInt32 (str, 2);
+			value = EnumHelper.Parse<TEnum> (No);
+		}
+
+		public void Serialize(ref bool value)
+		{
+			string str = reader.ReadLine ();
+			// The padded line parses as decimal 0 or 1, then becomes false or true.
+			value = Convert.ToBoolean(int.Parse(str));
+		}
+		public void Serialize(ref long value)
+		{
+			string str = reader.ReadLine ();
+			value = Convert.ToInt64 (str, 2);
+		}
+		public void Serialize(ref int value)
+		{
+			string str = reader.ReadLine ();
+			value = Convert.ToInt32 (str, 2);
+		}
+	}
+}
