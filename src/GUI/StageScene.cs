@@ -42,7 +42,7 @@ namespace MiniShooting3.Game.GUI {
         public override void OnEvent(MouseEvent e) {
             // While the stage is still running, the result of each update is kept. That result
             // decides whether the stage has ended and how.
-            if (this.flag == StageFunc.UpdataFlag.Continue) {
+            if (this.flag == StageFunc.UpdataFlag.Playing) {
                 this.flag = this.func.Updata(e, true);
                 return;
             }
