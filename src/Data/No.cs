@@ -36,10 +36,8 @@ namespace MiniShooting3.Game.Data
 		}
 		public void Serialize(ref long value)
 		{
-			// A long's hash folds its high and low halves together, so only values that fit in 32
-			// bits round-trip.
-			int No = value.GetHashCode ();
-			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+			// The long's own 64 binary digits, so every value round-trips.
+			writer.WriteLine (Convert.ToString (value, 2).PadLeft (dataStrLength, '0'));
 		}
 		public void Serialize(ref int value)
 		{

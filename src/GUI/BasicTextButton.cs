@@ -32,6 +32,10 @@ namespace MiniShooting3.Game.GUI
 
 		public void OnClick(MouseEvent e)
 		{
+			// A hidden button does not react.
+			if (this.IsVisible == false)
+				return;
+
 			// Clicks outside the default display area are ignored even when the cursor is over the
 			// box.
 			var defRect = Display.DefaultDisplayRect;
@@ -52,7 +56,7 @@ namespace MiniShooting3.Game.GUI
 
 		public void Render(DisplayRenderer dr)
 		{
-			// Visibility affects drawing only; OnClick still reacts in hidden buttons.
+			// A hidden button is neither drawn nor clicked.
 			if (this.IsVisible == false)
 				return;
 

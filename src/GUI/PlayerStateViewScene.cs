@@ -36,8 +36,7 @@ namespace MiniShooting3.Game.GUI
 			{
 				GameData.Instance.Save();
 
-				// Hiding only skips Render; OnClick does not check IsVisible, so the hidden spot
-				// still saves when clicked.
+				// Hiding skips Render and OnClick, so the hidden spot no longer saves.
 				button.IsVisible = false;
 			};
 

@@ -198,8 +198,8 @@ namespace MiniShooting3.Game.GUI
         }
         public override void OnRender(DisplayRenderer dr)
         {
-            // Page is zero-based, so the first page is shown as "0 ページ目".
-            dr.DrawSmallText(Page + " ページ目", Color.Lime, 100f, 20f);
+            // Page is zero-based and shown counted from 1, so the first page reads "1 ページ目".
+            dr.DrawSmallText((Page + 1) + " ページ目", Color.Lime, 100f, 20f);
 
             backButton.Render(dr);
             dr.DrawSmallText("敵強化モード", Color.Lime, 320, 10);
