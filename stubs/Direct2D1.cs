@@ -116,6 +116,7 @@ namespace SharpDX.Direct2D1
 		{
 			BackBuffer = new System.Drawing.Bitmap(pixelSize.Width, pixelSize.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			graphics = System.Drawing.Graphics.FromImage(BackBuffer);
+			graphics.PixelOffsetMode = PixelOffsetMode.Half;
 			Transform = Matrix3x2.Identity;
 		}
 
@@ -224,7 +225,6 @@ namespace SharpDX.Direct2D1
 				ToPixels(destination.Left, destination.Bottom),
 			};
 			graphics.InterpolationMode = interpolationMode == BitmapInterpolationMode.NearestNeighbor ? InterpolationMode.NearestNeighbor : InterpolationMode.Bilinear;
-			graphics.PixelOffsetMode = PixelOffsetMode.Half;
 			graphics.DrawImage(bitmap.Image, corners, new System.Drawing.RectangleF(src.X, src.Y, src.Width, src.Height), System.Drawing.GraphicsUnit.Pixel, attributes);
 		}
 
