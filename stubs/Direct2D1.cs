@@ -200,7 +200,7 @@ namespace SharpDX.Direct2D1
 
 		public void DrawText(string text, TextFormat textFormat, RectangleF layoutRect, Brush brush)
 		{
-			using (var solid = new System.Drawing.SolidBrush(ToColor(((SolidColorBrush)brush).Color)))
+			using (var solid = ToSolidBrush(brush))
 			{
 				graphics.DrawString(text, textFormat.Font, solid, ToPixels(layoutRect));
 			}
@@ -208,7 +208,7 @@ namespace SharpDX.Direct2D1
 
 		public void FillRectangle(RectangleF rect, Brush brush)
 		{
-			using (var solid = new System.Drawing.SolidBrush(ToColor(((SolidColorBrush)brush).Color)))
+			using (var solid = ToSolidBrush(brush))
 			{
 				graphics.FillRectangle(solid, ToPixels(rect));
 			}
@@ -240,6 +240,11 @@ namespace SharpDX.Direct2D1
 			var a = ToPixels(rect.Left, rect.Top);
 			var b = ToPixels(rect.Right, rect.Bottom);
 			return System.Drawing.RectangleF.FromLTRB(Math.Min(a.X, b.X), Math.Min(a.Y, b.Y), Math.Max(a.X, b.X), Math.Max(a.Y, b.Y));
+		}
+
+		static System.Drawing.SolidBrush ToSolidBrush(Brush brush)
+		{
+			return new System.Drawing.SolidBrush(ToColor(((SolidColorBrush)brush).Color));
 		}
 
 		static System.Drawing.Color ToColor(Color color)

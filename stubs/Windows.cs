@@ -17,12 +17,12 @@ namespace SharpDX.Windows
 			bool closed = false;
 			form.Disposed += (sender, e) => closed = true;
 			form.Show();
-			while (!closed)
+			while (true)
 			{
 				Application.DoEvents();
 				if (closed)
 				{
-					break;
+					return;
 				}
 				renderCallback();
 			}

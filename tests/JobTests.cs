@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using MiniShooting3.Game;
 using MiniShooting3.Game.Data;
 using MiniShooting3.Game.GUI;
 using MiniShooting3.Game.State;
