@@ -217,8 +217,7 @@ namespace MiniShooting3.Game.State
 
         protected sealed override void ListDelete(bool isDeleteEventRun)
         {
-            // Removing shifts later elements down, so callers iterating by index may skip the next
-            // shot in that pass.
+            // Removing shifts later elements down; StageFunc's update loop walks that index again.
             List.Remove(this);
 			if (isDeleteEventRun)
 			{

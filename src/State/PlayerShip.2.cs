@@ -69,7 +69,7 @@ namespace MiniShooting3.Game.State {
         /// <summary>
         /// ビッグバン号です。
         /// </summary>
-        [PlayerShipAttribute("ビッグバン号", 27000, false, 4000, BitmapResource.PlayerShip10)]
+        [PlayerShipAttribute("ビッグバン号", 270000, false, 4000, BitmapResource.PlayerShip10)]
         BigBang,
 
         /// <summary>

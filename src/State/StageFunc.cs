@@ -164,10 +164,13 @@ namespace MiniShooting3.Game.State
 			{
 				PlayerState.Instance.Updata (e);//自機更新
 
-				// Count is re-read each pass because updates may remove shots from the list.
+				// Count is re-read each pass because updates may remove shots from the list. A shot
+				// that removed itself moved the next one into its index, so that index is walked again.
 				for (int i = 0; i < PlayerShot.List.Count; i++)
 				{
-					PlayerShot.List [i].Updata ();
+					var shot = PlayerShot.List [i];
+					shot.Updata ();
+					if (!PlayerShot.List.Contains (shot)) i--;
 				}
 			}
 			// When enemies are paused the player can still move and shoot.
@@ -175,11 +178,15 @@ namespace MiniShooting3.Game.State
 
 			for (int i = 0; i < EnemyState.List.Count; i++)
 			{
-				EnemyState.List [i].Updata ();
+				var enemy = EnemyState.List [i];
+				enemy.Updata ();
+				if (!EnemyState.List.Contains (enemy)) i--;
 			}
 			for (int i = 0; i < EnemyShot.List.Count; i++)
 			{
-				EnemyShot.List [i].Updata ();
+				var shot = EnemyShot.List [i];
+				shot.Updata ();
+				if (!EnemyShot.List.Contains (shot)) i--;
 			}
 		}
 	}
