@@ -164,13 +164,14 @@ namespace MiniShooting3.Game.State
 			{
 				PlayerState.Instance.Updata (e);//自機更新
 
-				// Count is re-read each pass because updates may remove shots from the list. A shot
-				// that removed itself moved the next one into its index, so that index is walked again.
+				// Count is re-read each pass because updates may remove shots from the list. Only an
+				// object's own update removes it, so when another stands at its index it removed
+				// itself and moved the next one there; that index is walked again.
 				for (int i = 0; i < PlayerShot.List.Count; i++)
 				{
 					var shot = PlayerShot.List [i];
 					shot.Updata ();
-					if (!PlayerShot.List.Contains (shot)) i--;
+					if (i < PlayerShot.List.Count && PlayerShot.List [i] != shot) i--;
 				}
 			}
 			// When enemies are paused the player can still move and shoot.
@@ -180,13 +181,13 @@ namespace MiniShooting3.Game.State
 			{
 				var enemy = EnemyState.List [i];
 				enemy.Updata ();
-				if (!EnemyState.List.Contains (enemy)) i--;
+				if (i < EnemyState.List.Count && EnemyState.List [i] != enemy) i--;
 			}
 			for (int i = 0; i < EnemyShot.List.Count; i++)
 			{
 				var shot = EnemyShot.List [i];
 				shot.Updata ();
-				if (!EnemyShot.List.Contains (shot)) i--;
+				if (i < EnemyShot.List.Count && EnemyShot.List [i] != shot) i--;
 			}
 		}
 	}
