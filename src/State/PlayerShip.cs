@@ -1,82 +1,87 @@
-using MiniShooting3.Game.Resource;
+namespace MiniShooting3.Game.State {
 
-namespace MiniShooting3.Game.State
-{
-	static class PlayerShipEx
-	{
-		public static PlayerShipAttribute GetAtt(this PlayerShip ex)
-		{
-			return ary [(int)ex];
-		}
+    using MiniShooting3.Game.Resource;
 
-		/// <summary>
-		/// Indexed by the enum's integer value, so enum values must be 0, 1, 2 and so on in
-		/// declaration order.
-		/// </summary>
-		static readonly PlayerShipAttribute[] ary = AttributeLoader.FromEnumAll<PlayerShip, PlayerShipAttribute> ();
-	}
+    /// <summary>
+    /// プレイヤーの船です。
+    /// </summary>
+    internal enum PlayerShip {
+        /// <summary>
+        /// おんぼろ船です。
+        /// </summary>
+        [PlayerShipAttribute("おんぼろ船", 0, true, 5, BitmapResource.PlayerShip1)]
+        OldShip,
 
-	sealed class PlayerShipAttribute : System.Attribute,MiniShooting3.Game.Data.IDataSerializeTarget
-	{
-		public readonly string Name;
-		public readonly long Price;
-		public readonly bool DefaultBuy;
-		public readonly long DefaultHp;
-		public readonly BitmapResource ShipSprite;
-		public bool IsBuy;
+        /// <summary>
+        /// ノーマル船です。
+        /// </summary>
+        [PlayerShipAttribute("ノーマル船", 100, false, 10, BitmapResource.PlayerShip1)]
+        NormalShip,
 
-		const int upgradeMax = 999999999;
-		long maxHp;
-		public long MaxHp
-		{
-			get
-			{
-				return maxHp;
-			}
-			set
-			{
-				// Keeps max HP between 1 and upgradeMax, so upgrades stop exactly at the cap.
-				maxHp = value.Clamp (1,upgradeMax);
-			}
-		}
-		public bool CanNotUpgrade
-		{
-			get
-			{
-				return MaxHp == upgradeMax;
-			}
-		}
-		public long GetUpgradePrice(long count)
-		{
-			// Integer arithmetic: count 3 gives 3*3*5 = 45, /10 = 4, *10 = 40, plus ten times max
-			// HP.
-			return MaxHp * 10 + count * count * 5 / 10 * 10;
-		}
+        /// <summary>
+        /// 新型船です。
+        /// </summary>
+        [PlayerShipAttribute("新型船", 500, false, 17, BitmapResource.PlayerShip2)]
+        NewShip,
 
+        /// <summary>
+        /// 戦闘機です。
+        /// </summary>
+        [PlayerShipAttribute("戦闘機", 1200, false, 25, BitmapResource.PlayerShip3)]
+        BattleShip,
 
-		public PlayerShipAttribute(string name,long price
-		                      ,bool defaultBuy,int defaultHp,BitmapResource shipSprite)
-		{
-			this.Name = name;
-			this.Price = price;
-			this.DefaultBuy = defaultBuy;
-			this.DefaultHp = defaultHp;
-			this.ShipSprite = shipSprite;
-			// Attribute instances double as mutable save state, so construction starts from the
-			// defaults.
-			this.Reset ();
-		}
-		public void Reset ()
-		{
-			IsBuy = DefaultBuy;
-			MaxHp = DefaultHp;
-		}
-		public void Serialize(MiniShooting3.Game.Data.IDataSerializer data)
-		{
-			data.Serialize (ref IsBuy);
-			// Writes the backing field directly, so a loaded value skips the clamp in MaxHp.
-			data.Serialize (ref maxHp);
-		}
+        /// <summary>
+        /// 強化戦闘機です。
+        /// </summary>
+        [PlayerShipAttribute("強化戦闘機", 2500, false, 47, BitmapResource.PlayerShip4)]
+        BattleShipPlus,
 
-	}
+        /// <summary>
+        /// チョー強化戦闘機です。
+        /// </summary>
+        [PlayerShipAttribute("チョー強化戦闘機", 5000, false, 72, BitmapResource.PlayerShip5)]
+        SuperBattleShip,
+
+        /// <summary>
+        /// 世界最強戦闘機です。
+        /// </summary>
+        [PlayerShipAttribute("世界最強戦闘機", 12000, false, 150, BitmapResource.PlayerShip6)]
+        WorldBestBattleShip,
+
+        /// <summary>
+        /// 宇宙最強戦闘機です。
+        /// </summary>
+        [PlayerShipAttribute("宇宙最強戦闘機", 20000, false, 240, BitmapResource.PlayerShip7)]
+        SpaceBestBattleShip,
+
+        /// <summary>
+        /// ソニック号です。
+        /// </summary>
+        [PlayerShipAttribute("ソニック号", 35000, false, 400, BitmapResource.PlayerShip8)]
+        SnicShip,
+
+        /// <summary>
+        /// 超ソニック号です。
+        /// </summary>
+        [PlayerShipAttribute("超ソニック号", 72000, false, 900, BitmapResource.PlayerShip9)]
+        SuperSnicShip,
+
+        /// <summary>
+        /// ビッグバン号です。
+        /// </summary>
+        [PlayerShipAttribute("ビッグバン号", 270000, false, 4000, BitmapResource.PlayerShip10)]
+        BigBang,
+
+        /// <summary>
+        /// 比類なき宇宙船です。
+        /// </summary>
+        [PlayerShipAttribute("比類なき宇宙船", 500000, false, 90000, BitmapResource.PlayerShip1)]
+        BestSpaceShip,
+
+        /// <summary>
+        /// 零です。
+        /// </summary>
+        [PlayerShipAttribute("零", 0, true, 1, BitmapResource.PlayerShip11)]
+        Zero
+    }
 }
