@@ -34,7 +34,7 @@ namespace MiniShooting3.Tests
 			PlayerWeapon.DoubleShot.GetAtt().IsBuy = true;
 			state.EquipWeapon = PlayerWeapon.DoubleShot;
 			state.Power = 4;
-			state.IsInvinsibleMode = true;
+			state.IsInvincibleMode = true;
 			SetStatic(typeof(PlayerStateUpScene), "hpUpNum", 100L);
 			SetStatic(typeof(PlayerWeaponChangeScene), "nowPage", 3);
 			StageSelectScene.Page = 2;
@@ -57,7 +57,7 @@ namespace MiniShooting3.Tests
 			Assert.Equal(30, state.MaxHp);
 			Assert.Equal(PlayerWeapon.DoubleShot, state.EquipWeapon);
 			Assert.Equal(4, state.Power);
-			Assert.True(state.IsInvinsibleMode);
+			Assert.True(state.IsInvincibleMode);
 			Assert.True(PlayerShip.NewShip.GetAtt().IsBuy);
 			Assert.False(PlayerShip.NormalShip.GetAtt().IsBuy);
 			Assert.True(PlayerWeapon.DoubleShot.GetAtt().IsBuy);
@@ -94,9 +94,9 @@ namespace MiniShooting3.Tests
 			Assert.Equal(10, PlayerStateUpScene.PowerUpNum);
 
 			Click(400, 10);
-			Assert.True(state.IsInvinsibleMode);
+			Assert.True(state.IsInvincibleMode);
 			Click(400, 10);
-			Assert.False(state.IsInvinsibleMode);
+			Assert.False(state.IsInvincibleMode);
 		}
 
 		[Fact]
@@ -180,7 +180,7 @@ namespace MiniShooting3.Tests
 			EventsUntil(() => first.IsDead);
 			Assert.Equal(1, state.Gold);
 
-			state.IsInvinsibleMode = true;
+			state.IsInvincibleMode = true;
 			var stage = Scene;
 			EventsUntil(() => Get<StageFunc.UpdataFlag>(stage, "flag") != StageFunc.UpdataFlag.Playing);
 			Assert.Equal(StageFunc.UpdataFlag.StageClear, Get<StageFunc.UpdataFlag>(stage, "flag"));

@@ -42,12 +42,12 @@ namespace MiniShooting3.Tests
 			Assert.False(player.AddDamage(2, hit));
 			Assert.Equal(3, player.NowHp);
 
-			player.InvinsibleTime = 0;
-			player.IsInvinsibleMode = true;
+			player.InvincibleTime = 0;
+			player.IsInvincibleMode = true;
 			Assert.True(player.AddDamage(9, hit));
 			Assert.Equal(3, player.NowHp);
 
-			player.IsInvinsibleMode = false;
+			player.IsInvincibleMode = false;
 			Assert.True(player.AddDamage(9, hit));
 			Assert.True(player.IsDead);
 		}

@@ -24,7 +24,7 @@ namespace MiniShooting3.Game.GUI
 		/// Example: x 100, frameWidth 32 mirrors around x 116, so the frame still covers 100 to
 		/// 132.
 		/// </summary>
-		public static Matrix3x2 GetScallingX (this Direction ex, float x, float y, float frameWidth)
+		public static Matrix3x2 GetScalingX (this Direction ex, float x, float y, float frameWidth)
 		{
 			return Matrix3x2.Scaling (ex.GetDirectionX (), 1, new Vector2 (x + frameWidth / 2, y));
 		}

@@ -13,7 +13,7 @@ namespace MiniShooting3.Game.GUI
 	/// </summary>
 	sealed class DisplayRenderer
 	{
-		public SharpDX.Direct2D1.Factory Dx2DFactroy { get; private set; }
+		public SharpDX.Direct2D1.Factory Dx2DFactory { get; private set; }
 		public WindowRenderTarget RenderTarget { get; private set; }
 		public SolidColorBrush Brush { get; private set; }
 		public SharpDX.DirectWrite.Factory DxWriteFactory { get; private set; }
@@ -21,10 +21,10 @@ namespace MiniShooting3.Game.GUI
 
 		public DisplayRenderer (IntPtr hwnd,int width,int height)
 		{
-			Dx2DFactroy = new SharpDX.Direct2D1.Factory ();
+			Dx2DFactory = new SharpDX.Direct2D1.Factory ();
 
 			RenderTarget = 
-				new WindowRenderTarget (Dx2DFactroy,
+				new WindowRenderTarget (Dx2DFactory,
 					                    new RenderTargetProperties (),
 					                    new HwndRenderTargetProperties {
 														Hwnd = hwnd,
@@ -76,7 +76,7 @@ namespace MiniShooting3.Game.GUI
 
 			// The transform must be set before the clip is pushed, since the clip is interpreted
 			// in the transformed space and so flips along with the sprite.
-			RenderTarget.Transform = dir.GetScallingX (x, y, width);
+			RenderTarget.Transform = dir.GetScalingX (x, y, width);
 			RenderTarget.PushAxisAlignedClip (clip,AntialiasMode.Aliased); //表示範囲設定
 			RenderTarget.FillOpacityMask(bitmap,Brush,OpacityMaskContent.TextGdiCompatible,rect,null); //乗算マスクで描画
 			RenderTarget.PopAxisAlignedClip (); //表示範囲解除
@@ -100,7 +100,7 @@ namespace MiniShooting3.Game.GUI
 
 			// For Left the scale is -1 about the frame's horizontal centre, so the sprite is
 			// mirrored in place rather than moved.
-			RenderTarget.Transform = dir.GetScallingX (x, y, width);
+			RenderTarget.Transform = dir.GetScalingX (x, y, width);
 			RenderTarget.PushAxisAlignedClip (clip,AntialiasMode.Aliased); //表示範囲設定
 			RenderTarget.DrawBitmap (bitmap, rect, 1f,BitmapInterpolationMode.NearestNeighbor); //画像描画
 			RenderTarget.PopAxisAlignedClip (); //表示範囲解除

@@ -12,7 +12,7 @@ namespace MiniShooting3.Game.GUI
 	{
 		public PlayerStateUpScene()
 		{
-			this.isInvinsibleModeChangeButton = this.CreateInvinbleModeChangeButton();
+			this.invincibleModeChangeButton = this.CreateInvincibleModeChangeButton();
 			this.backButton = this.CreateBackButton();
 			this.hpUpNumChangeButton = this.CreateHpUpNumChangeButton();
 			this.powerUpNumChangeButton = this.CreatePowerUpNumChangeButton();
@@ -25,7 +25,7 @@ namespace MiniShooting3.Game.GUI
 		private List<BasicTextButton> upgradeButtons = new List<BasicTextButton>();
 		private BasicTextButton hpUpNumChangeButton;
 		private BasicTextButton powerUpNumChangeButton;
-		private BasicTextButton isInvinsibleModeChangeButton;
+		private BasicTextButton invincibleModeChangeButton;
 		/// <summary>
 		/// Static so the chosen step survives leaving and re-creating the scene; Serialize also
 		/// writes these fields.
@@ -81,18 +81,18 @@ namespace MiniShooting3.Game.GUI
 			data.Serialize(ref powerUpNum);
 		}
 
-		private BasicTextButton CreateInvinbleModeChangeButton()
+		private BasicTextButton CreateInvincibleModeChangeButton()
 		{
 			var button = new BasicTextButton();
 
-			button.Text = PlayerState.Instance.IsInvinsibleModeString;
+			button.Text = PlayerState.Instance.IsInvincibleModeString;
 			button.Size = new Size2F(40, 20);
 			button.Point = new Vector2(400, 10);
 			button.Click = delegate()
 			{
-				PlayerState.Instance.IsInvinsibleMode = !PlayerState.Instance.IsInvinsibleMode;
+				PlayerState.Instance.IsInvincibleMode = !PlayerState.Instance.IsInvincibleMode;
 
-				button.Text = PlayerState.Instance.IsInvinsibleModeString;
+				button.Text = PlayerState.Instance.IsInvincibleModeString;
 			};
 
 			return button;
@@ -191,7 +191,7 @@ namespace MiniShooting3.Game.GUI
 		/// </summary>
 		public override void OnEvent(MouseEvent e)
 		{
-			this.isInvinsibleModeChangeButton.OnClick(e);
+			this.invincibleModeChangeButton.OnClick(e);
 			this.backButton.OnClick(e);
 			this.hpUpNumChangeButton.OnClick(e);
 			this.powerUpNumChangeButton.OnClick(e);
@@ -214,7 +214,7 @@ namespace MiniShooting3.Game.GUI
 		public override void OnRender(DisplayRenderer dr)
 		{
 			dr.DrawSmallText("無敵モード ", Color.Lime, 300, 10);
-			this.isInvinsibleModeChangeButton.Render(dr);
+			this.invincibleModeChangeButton.Render(dr);
 			this.backButton.Render(dr);
 			this.RenderState(dr);
 			this.RenderPrice(dr);

@@ -122,7 +122,7 @@ namespace MiniShooting3.Game.GUI
 			dr.DrawSmallText("Hp " + PlayerState.Instance.MaxHp, Color.Lime, 10, 30);
 			dr.DrawSmallText("力 " + PlayerState.Instance.Power, Color.Lime, 10, 50);
 			dr.DrawSmallText("金 " + PlayerState.Instance.Gold, Color.Lime, 10, 70);
-			dr.DrawSmallText("無敵モード " + PlayerState.Instance.IsInvinsibleModeString, Color.Lime, 10, 90);
+			dr.DrawSmallText("無敵モード " + PlayerState.Instance.IsInvincibleModeString, Color.Lime, 10, 90);
 
 			dr.DrawSmallText("・主人公の装備", Color.Lime, 10, 130);
 			dr.DrawSmallText("機体 " + PlayerState.Instance.EquipShip.GetAtt().Name, Color.Lime, 10, 150);

@@ -74,14 +74,14 @@ namespace MiniShooting3.Game.GUI
             enemyStateChangeButton = CreateEnemyStateChangeButton();
             prevButton = CreatePrevButton();
             nextButton = CreateNextButton();
-            InitStageSelectMenuLeft(Page);
+            InitStageSelectMenu(Page);
         }
         /// <summary>
         /// Column x and row y give slot num = x*5 + y, and the area index is page*10 + num. For
         /// example, page 2 at column 1, row 3 gives num 8, which is area index 28, labelled "エリア
         /// 29".
         /// </summary>
-        void InitStageSelectMenuLeft(int page)
+        void InitStageSelectMenu(int page)
         {
             var areaList = EnumHelper.GetValues<StageList>();
             for (int x = 0; x < 2; x++)
@@ -93,14 +93,14 @@ namespace MiniShooting3.Game.GUI
                     int num = (x * 5) + y;
                     var sBtn = new StageSelectButton();
                     // ステージ選択のメニューの選択
-                    int nowPage = (page * 10) + num;
+                    int areaIndex = (page * 10) + num;
                     // Areas past the end of StageList get no button, and their slot is left null.
-                    if (areaList.Length > nowPage)
+                    if (areaList.Length > areaIndex)
                     {
-                        sBtn.AreaNum = nowPage;
+                        sBtn.AreaNum = areaIndex;
                         // ○ marks a cleared area and × one that is not cleared yet.
                         sBtn.Text = StageListEx.GetAtt(sBtn.AreaEnum).IsClear ? "○ " : "× ";
-                        sBtn.Text += "エリア " + (nowPage + 1);
+                        sBtn.Text += "エリア " + (areaIndex + 1);
                         // プレイできないエリアなら表示しない
                         sBtn.IsVisible = StageListEx.GetAtt(sBtn.AreaEnum).IsCheckPlayArea;
                         sBtn.Size = new Size2F(110, 20);

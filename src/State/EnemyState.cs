@@ -14,7 +14,7 @@ namespace MiniShooting3.Game.State
 		public static bool IsStateUp;
 
 		private long nowHp;
-		private int invisinbleTime;
+		private int invincibleTime;
 
 		// 敵を追加
 		public static void Add(EnemyState state)
@@ -90,12 +90,12 @@ namespace MiniShooting3.Game.State
 			get { return new RectangleF(X, Y, Size.Width, Size.Height); }
 		}
 
-		public int InvisinbleTime
+		public int InvincibleTime
 		{
-			get { return invisinbleTime; }
+			get { return invincibleTime; }
 			// The value is kept within 0..999, so the per-frame decrement in Updata stops at 0 and
 			// never goes negative.
-			private set { invisinbleTime = MathHelper.Clamp<int>(value, 0, 999); }
+			private set { invincibleTime = MathHelper.Clamp<int>(value, 0, 999); }
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace MiniShooting3.Game.State
 			// Time is advanced before MoveEvent runs, so a fresh enemy's first MoveEvent sees Time
 			// == 1. A pattern that resets Time to 0 sees 1 again on the next frame.
 			Time += 1;
-			InvisinbleTime -= 1;
+			InvincibleTime -= 1;
 
 			// Death is detected one update after the killing hit. This frame's update removes the
 			// enemy and fires DefeatEvent before it moves again.
@@ -146,7 +146,7 @@ namespace MiniShooting3.Game.State
 		{
 			// While invulnerable, the sprite is drawn as a white mask. This gives a flash on each
 			// counted hit.
-			if (InvisinbleTime == 0)
+			if (InvincibleTime == 0)
 			{
 				dr.DrawBitmap(Sprite, Direction, X, Y);
 				return;
@@ -176,10 +176,10 @@ namespace MiniShooting3.Game.State
 			{
 				// A hit during the invulnerability window counts for nothing and returns false.
 				// After a counted hit, further hits are ignored for the next 5 frames.
-				if (InvisinbleTime == 0)
+				if (InvincibleTime == 0)
 				{
 					NowHp -= damage;
-					InvisinbleTime = 5;
+					InvincibleTime = 5;
 
 					if (!IsDead)
 					{

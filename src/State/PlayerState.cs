@@ -43,11 +43,11 @@ namespace MiniShooting3.Game.State
 			set { EquipWeapon.GetAtt().Power = value; }
 		}
 		public bool IsAutoShot;
-		public bool IsInvinsibleMode;
+		public bool IsInvincibleMode;
 		private long gold;
 		private long nowHp;
 		private int shotDelay;
-		private int invinsibleTime;
+		private int invincibleTime;
 		//プロパティ２
 		public long Gold
 		{
@@ -101,19 +101,19 @@ namespace MiniShooting3.Game.State
 				return new RectangleF(rect.X + 7, this.BodyRect.Y + 7, this.BodyRect.Width - 14, this.BodyRect.Height - 14);
 			}
 		}
-		public string IsInvinsibleModeString
+		public string IsInvincibleModeString
 		{
-			get { return IsInvinsibleMode ? "On" : "Off"; }
+			get { return IsInvincibleMode ? "On" : "Off"; }
 		}
-		public int InvinsibleTime
+		public int InvincibleTime
 		{
-			get { return this.invinsibleTime; }
+			get { return this.invincibleTime; }
 			set
 			{
 				// Floored at 0 so the decrement every update in Updata stops there, and Render and
 				// AddDamage can test for exactly 0.
 				if (value < 0) value = 0;
-				this.invinsibleTime = value;
+				this.invincibleTime = value;
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace MiniShooting3.Game.State
 			this.EquipWeapon = PlayerWeapon.NormalShot;
 			this.EquipShip = PlayerShip.OldShip;
 			this.IsAutoShot = false;
-			this.IsInvinsibleMode = false;
+			this.IsInvincibleMode = false;
 		}
 		
 		/// <summary>
@@ -150,7 +150,7 @@ namespace MiniShooting3.Game.State
 			data.SerializeEnum(ref this.EquipWeapon);
 			data.SerializeEnum(ref this.EquipShip);
 			data.Serialize(ref this.IsAutoShot);
-			data.Serialize(ref this.IsInvinsibleMode);
+			data.Serialize(ref this.IsInvincibleMode);
 		}
 
 		public void InitStageBefore()
@@ -160,7 +160,7 @@ namespace MiniShooting3.Game.State
 			// Fixed start position, inside the 500x300 area clamped in UpdataPoint.
 			this.Point = new Vector2(10, 140);
 			this.ShotDelay = 0;
-			this.InvinsibleTime = 0;
+			this.InvincibleTime = 0;
 		}
 
 		/// <summary>
@@ -169,7 +169,7 @@ namespace MiniShooting3.Game.State
 		/// </summary>
 		public void Updata(MouseEvent e)
 		{
-			this.InvinsibleTime--;
+			this.InvincibleTime--;
 			this.UpdataPoint(e);
 			this.AutoShotChange(e);
 			this.ShotAdd(e);
@@ -206,18 +206,18 @@ namespace MiniShooting3.Game.State
 			// out.
 			if (e.GetState(UseMouseButton.Left) == UseMouseState.StartPress || this.IsAutoShot)
 			{
-				var state = EquipWeapon.GetAtt().ShotPattern;
+				var pattern = EquipWeapon.GetAtt().ShotPattern;
 				
-				state.Add();
+				pattern.Add();
 
-				this.ShotDelay = state.Delay;
+				this.ShotDelay = pattern.Delay;
 			}
 		}
 
 		public void Render(DisplayRenderer dr)
 		{
 			// While the invincibility timer runs, the ship is drawn as a white mask so it flashes.
-			if (this.InvinsibleTime == 0)
+			if (this.InvincibleTime == 0)
 			{
 				dr.DrawBitmap(this.EquipShip.GetAtt().ShipSprite, Direction.Right, this.Point.X, this.Point.Y);
 			}
@@ -238,11 +238,11 @@ namespace MiniShooting3.Game.State
 			// Returns false for no overlap or while the post-hit timer is still running.
 			if (this.WeakRect.Intersects(hitRect))
 			{
-				if (this.IsInvinsibleMode) return true;
-				if (InvinsibleTime == 0)
+				if (this.IsInvincibleMode) return true;
+				if (InvincibleTime == 0)
 				{
 					// Gives 50 updates of invincibility after each hit that lands.
-					this.InvinsibleTime = 50;
+					this.InvincibleTime = 50;
 					this.NowHp -= power;
 					return true;
 				}
