@@ -1,7 +1,6 @@
 // Stand-in for SharpDX.WIC (WIC needs Windows' windowscodecs.dll): images are decoded with
 // System.Drawing. It is no rebuild of WIC.
 using System;
-using System.Drawing;
 using System.IO;
 
 namespace SharpDX.WIC

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using MiniShooting3.Game.Input;
 using SharpDX;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MiniShooting3.Game.Data;
 using MiniShooting3.Game.Input;
 using MiniShooting3.Game.Resource;
 using SharpDX;

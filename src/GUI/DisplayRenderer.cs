@@ -1,5 +1,4 @@
 using System;
-using MiniShooting3.Game.GUI;
 using MiniShooting3.Game.Resource;
 using SharpDX;
 using SharpDX.Direct2D1;

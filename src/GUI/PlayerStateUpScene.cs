@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using MiniShooting3.Game.Data;
 using MiniShooting3.Game.Input;
 using MiniShooting3.Game.State;

@@ -1,6 +1,3 @@
-using SharpDX;
-using SharpDX.Direct2D1;
-
 using MiniShooting3.Game.Input;
 
 namespace MiniShooting3.Game.GUI

@@ -1,13 +1,8 @@
 namespace MiniShooting3.Game.GUI {
-    using System.Windows.Forms;
-
-    using MiniShooting3.Game.Data;
     using MiniShooting3.Game.Input;
-    using MiniShooting3.Game.Resource;
     using MiniShooting3.Game.State;
 
     using SharpDX;
-    using SharpDX.Direct2D1;
 
     /// <summary>
     /// ステージのシーンです。

@@ -1,12 +1,7 @@
 using SharpDX;
-using SharpDX.Direct2D1;
-using SharpDX.DirectInput;
-using SharpDX.Multimedia;
-using SharpDX.Windows;
 using System.Collections.Generic;
 
 using MiniShooting3.Game.Input;
-using MiniShooting3.Game.State;
 using MiniShooting3.Game.Resource;
 using MiniShooting3.Game.Data;
 

@@ -1,7 +1,5 @@
 namespace MiniShooting3.Game.Input {
-    using SharpDX;
     using SharpDX.DirectInput;
-    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using MiniShooting3.Game.GUI;
 using SharpDX;
-using SharpDX.Direct2D1;
 using SharpDX.WIC;
 
 namespace MiniShooting3.Game.Resource

@@ -1,5 +1,4 @@
 using System;
-using MiniShooting3.Game.State;
 
 namespace MiniShooting3.Game.State
 {

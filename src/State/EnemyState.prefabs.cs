@@ -1,4 +1,3 @@
-using SharpDX;
 using MiniShooting3.Game.Resource;
 
 namespace MiniShooting3.Game.State

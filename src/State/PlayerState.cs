@@ -1,8 +1,4 @@
 using SharpDX;
-using SharpDX.Direct2D1;
-using SharpDX.DirectInput;
-using SharpDX.Multimedia;
-using SharpDX.Windows;
 
 using MiniShooting3.Game.Resource;
 using MiniShooting3.Game.Input;

@@ -1,5 +1,4 @@
 using SharpDX;
-using SharpDX.Direct2D1;
 
 using MiniShooting3.Game.GUI;
 using MiniShooting3.Game.Resource;

@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using MiniShooting3.Game.GUI;
 using MiniShooting3.Game.Input;
-using MiniShooting3.Game.Resource;
 using System.IO;
 using SharpDX;
 
