@@ -66,7 +66,7 @@ namespace MiniShooting3.Game.GUI
                 ClientSize = new System.Drawing.Size(DefaultWidth, DefaultHeight),
                 MaximizeBox = false,
                 FormBorderStyle = FormBorderStyle.FixedSingle,
-                Text = "ミニシューティング3",
+                Text = Program.Name,
             };
         }
 

@@ -110,7 +110,7 @@ namespace MiniShooting3.Game.GUI
 			// Resets any mirroring left behind by a previous bitmap draw.
 			RenderTarget.Transform = Matrix3x2.Scaling (1, 1);
 			// Text wraps or is cut off inside a fixed 500 by 300 box starting at x, y.
-			RenderTarget.DrawText (text, TextFormatSmall, new RectangleF(x, y, 500, 300), Brush);
+			RenderTarget.DrawText (text, TextFormatSmall, new RectangleF(x, y, Display.DefaultWidth, Display.DefaultHeight), Brush);
 		}
 		public void DrawRectangle (Color color, float x, float y, float width, float height)
 		{

@@ -177,8 +177,8 @@ namespace MiniShooting3.Game.State
 			// (234,140).
 			var point = new Vector2(e.CursorPoint.X - this.BodyRect.Width / 2.0f, e.CursorPoint.Y - this.BodyRect.Height / 2.0f);
 			// Keeps the whole ship inside the 500x300 play area.
-			point.X = MathHelper.Clamp(point.X, 0, 500 - this.BodyRect.Width);
-			point.Y = MathHelper.Clamp(point.Y, 0, 300 - this.BodyRect.Height);
+			point.X = MathHelper.Clamp(point.X, 0, Display.DefaultWidth - this.BodyRect.Width);
+			point.Y = MathHelper.Clamp(point.Y, 0, Display.DefaultHeight - this.BodyRect.Height);
 			this.Point = point;
 		}
 

@@ -10,7 +10,7 @@ namespace MiniShooting3.Game.State
 	{
 		public static string GetPath (int areaNum)
 		{
-			return "リソース/エリア/" + "level" + areaNum + ".dat";
+			return "リソース/エリア/level" + areaNum + ".dat";
 		}
 
 		public static RectangleF StageRect
