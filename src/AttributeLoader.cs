@@ -14,8 +14,7 @@ namespace MiniShooting3.Game
 				// Reads the attribute from the enum member's field; members without one leave a
 				// null slot.
 				var info = enu.GetType ().GetField (enu.ToString ());
-				TAtt tmp = (TAtt)Attribute.GetCustomAttribute (info, typeof(TAtt));
-				att [i] = tmp;
+				att [i] = (TAtt)Attribute.GetCustomAttribute (info, typeof(TAtt));
 			}
 			return att;
 		}

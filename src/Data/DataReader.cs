@@ -23,26 +23,21 @@ namespace MiniShooting3.Game.Data
 		}
 		public void SerializeEnum<TEnum>(ref TEnum value) where TEnum : struct
 		{
-			string str = reader.ReadLine ();
-			int No = Convert.ToInt32 (str, 2);
-			value = EnumHelper.Parse<TEnum> (No);
+			value = EnumHelper.Parse<TEnum> (Convert.ToInt32 (reader.ReadLine (), 2));
 		}
 
 		public void Serialize(ref bool value)
 		{
-			string str = reader.ReadLine ();
 			// The padded line parses as decimal 0 or 1, then becomes false or true.
-			value = Convert.ToBoolean(int.Parse(str));
+			value = Convert.ToBoolean(int.Parse(reader.ReadLine ()));
 		}
 		public void Serialize(ref long value)
 		{
-			string str = reader.ReadLine ();
-			value = Convert.ToInt64 (str, 2);
+			value = Convert.ToInt64 (reader.ReadLine (), 2);
 		}
 		public void Serialize(ref int value)
 		{
-			string str = reader.ReadLine ();
-			value = Convert.ToInt32 (str, 2);
+			value = Convert.ToInt32 (reader.ReadLine (), 2);
 		}
 	}
 }

@@ -22,15 +22,13 @@ namespace MiniShooting3.Game.Data
 		public void SerializeEnum<TEnum>(ref TEnum value) where TEnum : struct
 		{
 			// For an enum this is its underlying value in the common int-backed case.
-			int No = value.GetHashCode ();
-			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+			writer.WriteLine (Convert.ToString (value.GetHashCode (), 2).PadLeft (dataStrLength, '0'));
 		}
 		public void Serialize(ref bool value)
 		{
 			// GetHashCode of a bool is 1 for true and 0 for false, giving a line of zeros ending
 			// in 0 or 1.
-			int No = value.GetHashCode ();
-			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+			writer.WriteLine (Convert.ToString (value.GetHashCode (), 2).PadLeft (dataStrLength, '0'));
 		}
 		public void Serialize(ref long value)
 		{
@@ -39,8 +37,7 @@ namespace MiniShooting3.Game.Data
 		}
 		public void Serialize(ref int value)
 		{
-			int No = value.GetHashCode ();
-			writer.WriteLine (Convert.ToString (No, 2).PadLeft (dataStrLength, '0'));
+			writer.WriteLine (Convert.ToString (value, 2).PadLeft (dataStrLength, '0'));
 		}
 	}
 }

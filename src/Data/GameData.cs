@@ -78,16 +78,13 @@ namespace MiniShooting3.Game.Data
 
 		public void Save()
 		{
-			DataWriter write = new DataWriter ();
-
-			write.Save (dataPath, this);
+			new DataWriter ().Save (dataPath, this);
 		}
 
 		public bool Load()
 		{
-			DataReader read = new DataReader ();
 			// Returns false when there is no save file, leaving the current state untouched.
-			return read.Load (dataPath, this);
+			return new DataReader ().Load (dataPath, this);
 		}
 	}
 }

@@ -37,9 +37,7 @@ namespace MiniShooting3.Game.GUI
 
 			// Clicks outside the default display area are ignored even when the cursor is over the
 			// box.
-			var defRect = Display.DefaultDisplayRect;
-
-			if (defRect.Contains(e.CursorPoint) == false)
+			if (Display.DefaultDisplayRect.Contains(e.CursorPoint) == false)
 				return;
 
 			if (this.Rect.Contains(e.CursorPoint) == false)

@@ -225,14 +225,11 @@ namespace MiniShooting3.Game.GUI
 				if (Select != null)
 				{
 					var att = Select.Value.GetAtt();
-					var name = att.Name;
-					var price = att.Price;
-					var hp = att.MaxHp;
 
 					dr.DrawSmallText("・機体データ", Color.Lime, 280, 30);
-					dr.DrawSmallText("　名称 " + name, Color.Lime, 280, 50);
-					dr.DrawSmallText("　価格 " + price, Color.Lime, 280, 70);
-					dr.DrawSmallText("　　Hp " + hp, Color.Lime, 280, 90);
+					dr.DrawSmallText("　名称 " + att.Name, Color.Lime, 280, 50);
+					dr.DrawSmallText("　価格 " + att.Price, Color.Lime, 280, 70);
+					dr.DrawSmallText("　　Hp " + att.MaxHp, Color.Lime, 280, 90);
 				}
 			}
 		}

@@ -27,8 +27,7 @@ namespace MiniShooting3.Game.Input {
         private MouseEvent() {
             // This runs during static initialization of Instance, so the mouse is created and
             // acquired on first use of MouseEvent.
-            var di = new DirectInput();
-            this.mouse = new Mouse(di);
+            this.mouse = new Mouse(new DirectInput());
             this.mouseState = new MouseState();
             this.mouse.Acquire();
         }

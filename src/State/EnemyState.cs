@@ -95,7 +95,7 @@ namespace MiniShooting3.Game.State
 			get { return invincibleTime; }
 			// The value is kept within 0..999, so the per-frame decrement in Updata stops at 0 and
 			// never goes negative.
-			private set { invincibleTime = MathHelper.Clamp<int>(value, 0, 999); }
+			private set { invincibleTime = MathHelper.Clamp(value, 0, 999); }
 		}
 
 		/// <summary>

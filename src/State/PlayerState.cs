@@ -94,7 +94,7 @@ namespace MiniShooting3.Game.State
 			get
 			{
 				var rect = this.BodyRect;
-				return new RectangleF(rect.X + 7, this.BodyRect.Y + 7, this.BodyRect.Width - 14, this.BodyRect.Height - 14);
+				return new RectangleF(rect.X + 7, rect.Y + 7, rect.Width - 14, rect.Height - 14);
 			}
 		}
 		public string IsInvincibleModeString

@@ -51,9 +51,7 @@ namespace MiniShooting3.Game.State
 
 			public EnemyState Create ()
 			{
-				var att = EnemyListEx.GetAtt (EnemyEnum);
-
-				EnemyState e = att.Create ();
+				EnemyState e = EnemyListEx.GetAtt (EnemyEnum).Create ();
 				e.X = StartX;
 				e.Y = StartY;
 
