@@ -78,19 +78,19 @@ namespace MiniShooting3.Game.Input {
         }
 
         /// <summary>
-        /// refボタンが押されているかどうかを取得します。
+        /// <paramref name="button"/> ボタンが押されているかどうかを取得します。
         /// </summary>
-        /// <param name="button">refボタン</param>
+        /// <param name="button">ボタン</param>
         /// <returns>押されているならば、trueを返します。</returns>
         public bool IsPress(UseMouseButton button) {
             return button.GetAtt().State.IsPress();
         }
 
         /// <summary>
-        /// refボタンの状態を取得します。
+        /// <paramref name="button"/> ボタンの状態を取得します。
         /// </summary>
-        /// <param name="button">refボタン</param>
-        /// <returns>refボタンの状態を返します。</returns>
+        /// <param name="button">ボタン</param>
+        /// <returns><paramref name="button"/> ボタンの状態を返します。</returns>
         public UseMouseState GetState(UseMouseButton button) {
             return button.GetAtt().State;
         }

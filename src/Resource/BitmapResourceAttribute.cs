@@ -53,7 +53,7 @@ namespace MiniShooting3.Game.Resource
 				this.bitmap = null;
 			}
 		}
-		/// <summary>(Direct2DでPNG画像を読みむ際)画像ファイルを読込んでBitmapクラスを生成する</summary>
+		/// <summary>(Direct2DでPNG画像を読み込む際)画像ファイルを読込んでBitmapクラスを生成する</summary>
 		SharpDX.Direct2D1.Bitmap LoadBitmap (DisplayRenderer dr)
 		{
 			using (var fileStream = new FileStream (Path, FileMode.Open)) //ファイルストリーム生成

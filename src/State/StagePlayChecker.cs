@@ -12,7 +12,7 @@ namespace MiniShooting3.Game.State
         /// </summary>
         public abstract bool IsPlayCheck { get; }
 
-        /// <summary> 外部扱さす型ではないので privete </summary>
+        /// <summary> 外部から派生させる型ではないので private </summary>
         private StagePlayChecker() { }
 
         /// <summary>
