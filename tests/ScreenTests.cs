@@ -9,7 +9,7 @@ using Xunit;
 namespace MiniShooting3.Tests
 {
 	/// <summary>One test a screen, through the buttons as a player uses them.</summary>
-	public sealed class JobTests : Play
+	public sealed class ScreenTests : Play
 	{
 		[Fact]
 		public void TitleStartsANewGameAndContinuesOnlyFromASave()
