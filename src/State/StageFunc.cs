@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using MiniShooting3.Game.GUI;
 using MiniShooting3.Game.Input;
@@ -160,30 +161,26 @@ namespace MiniShooting3.Game.State
 			{
 				PlayerState.Instance.Updata (e);//自機更新
 
-				// Count is re-read each pass because updates may remove shots from the list. Only an
-				// object's own update removes it, so when another stands at its index it removed
-				// itself and moved the next one there; that index is walked again.
-				for (int i = 0; i < PlayerShot.List.Count; i++)
-				{
-					var shot = PlayerShot.List [i];
-					shot.Updata ();
-					if (i < PlayerShot.List.Count && PlayerShot.List [i] != shot) i--;
-				}
+				UpdataAll (PlayerShot.List, shot => shot.Updata ());
 			}
 			// When enemies are paused the player can still move and shoot.
 			if(!isEnemyAct) { return; };
 
-			for (int i = 0; i < EnemyState.List.Count; i++)
+			UpdataAll (EnemyState.List, enemy => enemy.Updata ());
+			UpdataAll (EnemyShot.List, shot => shot.Updata ());
+		}
+		/// <summary>
+		/// Count is re-read each pass because updates may remove objects from the list. Only an
+		/// object's own update removes it, so when another stands at its index it removed itself
+		/// and moved the next one there; that index is walked again.
+		/// </summary>
+		static void UpdataAll<T>(List<T> list, Action<T> updata) where T : class
+		{
+			for (int i = 0; i < list.Count; i++)
 			{
-				var enemy = EnemyState.List [i];
-				enemy.Updata ();
-				if (i < EnemyState.List.Count && EnemyState.List [i] != enemy) i--;
-			}
-			for (int i = 0; i < EnemyShot.List.Count; i++)
-			{
-				var shot = EnemyShot.List [i];
-				shot.Updata ();
-				if (i < EnemyShot.List.Count && EnemyShot.List [i] != shot) i--;
+				var obj = list [i];
+				updata (obj);
+				if (i < list.Count && list [i] != obj) i--;
 			}
 		}
 	}
